@@ -10,14 +10,25 @@ using Common.SmartePDSService;
 using System.Windows.Controls;
 using System.Linq;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 
 namespace Shell.Views
 {
     /// <summary>
     /// Interaction logic for LoginView.xaml
     /// </summary>
-    public partial class LoginView : DXWindow
+    public partial class LoginView : DXWindow, INotifyPropertyChanged
     {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        private void RaisePropertyChanged(string propertyName)
+        {
+            if (PropertyChanged != null)
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+
         private Common.ServiceAgent.MasterWCFAgent.MasterWCFagent Agent;
         ObservableCollection<dbmlUser> _objListdbmlUser = new ObservableCollection<dbmlUser>();
         public ObservableCollection<dbmlUser> objListdbmlUser
@@ -189,7 +200,9 @@ namespace Shell.Views
                     else if (Convert.ToInt32(user.UserId) < 0)
                     {
 
+                        PleaseWait.WaitClass.showPleaseWait();
                         Application.Current.Properties["strOfficeName"] = "Head Office";
+                        DialogResult = true;
                     }
                 }
             }

@@ -19,6 +19,7 @@ namespace Shell.Views
             // against the view model when they are first created.
             this.DataContext = viewModel;
             this.InitializeComponent();
+            this.galleryTheme.ItemClick += (sender, e) => viewModel.SelectedCommand.Execute(e);
 
             // These lines run after InitializeComponent, which assigns the named fields, and each
             // one appends its value to the caption the markup gives.

@@ -1,0 +1,9 @@
+// Stand-in for DevExpress's DXWindow: a plain WPF window.
+using System.Windows;
+
+namespace DevExpress.Xpf.Core
+{
+    public class DXWindow : Window
+    {
+    }
+}
