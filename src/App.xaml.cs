@@ -40,8 +40,8 @@ namespace Shell
             keybd_event(0x5B, 0, 0, 0);
             keybd_event((byte)'M', 0, 0, 0);
             // Flag 0x2 is key-up: M is released, then the Windows key.
-            keybd_event((byte)'M', 0, (uint)0x2, 0);
-            keybd_event(0x5B, 0, (uint)0x2, 0);
+            keybd_event((byte)'M', 0, 0x2, 0);
+            keybd_event(0x5B, 0, 0x2, 0);
         }
 
         private void StartupContainer()

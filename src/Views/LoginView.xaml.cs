@@ -126,7 +126,7 @@ namespace Shell.Views
                 foreach (dbmlUser user in objListdbmlUser)
                 {
                     // A user id of -2 marks a developer login.
-                    if (Convert.ToInt32(user.UserId) == -2)
+                    if (user.UserId == -2)
                     {
                         SecurityInfoClient.Developer = true;
                     }
@@ -136,11 +136,11 @@ namespace Shell.Views
                     }
                     SecurityInfoClient.DBId = 1;
 
-                    SecurityInfoClient.UserId = Convert.ToInt32(user.UserId);
-                    SecurityInfoClient.UserName = Convert.ToString(user.UserName);
-                    SecurityInfoClient.Password = Convert.ToString(user.Password);
+                    SecurityInfoClient.UserId = user.UserId;
+                    SecurityInfoClient.UserName = user.UserName;
+                    SecurityInfoClient.Password = user.Password;
                     SecurityInfoClient.PortLoginId = user.PortalLoginId;
-                    SecurityInfoClient.PortLoginTypePropId = Convert.ToInt32(user.PortalLoginTypePropId);
+                    SecurityInfoClient.PortLoginTypePropId = user.PortalLoginTypePropId;
                     // Reset to 0 so no office from an earlier attempt survives until one is
                     // chosen.
                     SecurityInfoClient.OfficeId = 0;
@@ -158,7 +158,7 @@ namespace Shell.Views
                         SecurityInfoClient.StateEnglish = objState.objdbmlState.FirstOrDefault().StateEnglish;
                     }
 
-                    returndbmlOffice objOffice = Agent.OfficeGetByUserId(Convert.ToInt32(user.UserId));
+                    returndbmlOffice objOffice = Agent.OfficeGetByUserId(user.UserId);
                   
 
                     if (objOffice.objdbmlOfficeView != null && objOffice.objdbmlOfficeView.Count > 0)
@@ -173,8 +173,8 @@ namespace Shell.Views
 
                             SecurityInfoClient.OfficeId=  objListdbmlOfficeView.FirstOrDefault().OfficeId;
                             Application.Current.Properties["strOfficeName"] = objOffice.objdbmlOfficeView.First().OfficeName;
-                            SecurityInfoClient.DistrictId = Convert.ToInt32(objListdbmlOfficeView.FirstOrDefault().DistrictId);
-                            SecurityInfoClient.TehsilId = Convert.ToInt32(objListdbmlOfficeView.FirstOrDefault().TehsilId);
+                            SecurityInfoClient.DistrictId = objListdbmlOfficeView.FirstOrDefault().DistrictId;
+                            SecurityInfoClient.TehsilId = objListdbmlOfficeView.FirstOrDefault().TehsilId;
                             SecurityInfoClient.DistrictEnglish = objListdbmlOfficeView.FirstOrDefault().DistrictEnglish;
                             SecurityInfoClient.DistrictHindi = objListdbmlOfficeView.FirstOrDefault().DistrictHindi;
                             SecurityInfoClient.TehsilEnglish = objListdbmlOfficeView.FirstOrDefault().Tehsil;
@@ -197,7 +197,7 @@ namespace Shell.Views
                         }
 
                     }
-                    else if (Convert.ToInt32(user.UserId) < 0)
+                    else if (user.UserId < 0)
                     {
 
                         PleaseWait.WaitClass.showPleaseWait();
@@ -227,7 +227,7 @@ namespace Shell.Views
             }
             catch (Exception ex)
             {
-                ExceptionHandleClassNew.MessageBoxExceptionHandle(Assembly.GetExecutingAssembly().GetName().Name, MethodBase.GetCurrentMethod().ReflectedType.Name.ToString(), MethodBase.GetCurrentMethod().Name, ex.Message.ToString());
+                ExceptionHandleClassNew.MessageBoxExceptionHandle(Assembly.GetExecutingAssembly().GetName().Name, MethodBase.GetCurrentMethod().ReflectedType.Name, MethodBase.GetCurrentMethod().Name, ex.Message);
                 return;
             }
         }
@@ -248,8 +248,8 @@ namespace Shell.Views
                     obj = objListdbmlOfficeView.FirstOrDefault(a => a.OfficeId == SecurityInfoClient.OfficeId);
                     if (obj != null)
                     {
-                        SecurityInfoClient.DistrictId = Convert.ToInt32(obj.DistrictId);
-                        SecurityInfoClient.TehsilId = Convert.ToInt32(obj.TehsilId);
+                        SecurityInfoClient.DistrictId = obj.DistrictId;
+                        SecurityInfoClient.TehsilId = obj.TehsilId;
                         SecurityInfoClient.DistrictEnglish = obj.DistrictEnglish;
                         SecurityInfoClient.DistrictHindi = obj.DistrictHindi ;
                         SecurityInfoClient.TehsilEnglish = obj.Tehsil;
