@@ -22,7 +22,6 @@ namespace Shell.Controls
 
         private static void OnRegionNameChanged(DependencyObject o, DependencyPropertyChangedEventArgs e)
         {
-            RegionBorderControl borderControl = o as RegionBorderControl;
         }
 
 

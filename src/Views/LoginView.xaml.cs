@@ -82,10 +82,6 @@ namespace Shell.Views
         {
             Agent = new MasterWCFagent();
 
-           String strKYR_DatabaseName = AppConfig.KYR_DatabaseName;
-           String strDatabaseName = AppConfig.DatabaseName;
-           String strServer = AppConfig.DatabaseServer;
-           
             String strLoginId = txtLoginId.Text.Trim();
             String strPassword = txtPassword.Text.Trim();
          
@@ -96,7 +92,7 @@ namespace Shell.Views
 
             SecurityInfoClient.DateFormat = "dd/MM/yyyy";
             SecurityInfoClient.TimeFormat = "hh:mm tt";
-            SecurityInfoClient.KYR_DatabaseName = strKYR_DatabaseName;
+            SecurityInfoClient.KYR_DatabaseName = AppConfig.KYR_DatabaseName;
             SecurityInfoClient.Webserver = AppConfig.Webserver;
             SecurityInfoClient.DatabaseServer = AppConfig.DatabaseServer;
             SecurityInfoClient.DatabaseName = AppConfig.DatabaseName;
@@ -242,10 +238,9 @@ namespace Shell.Views
                 SecurityInfoClient.OfficeId = ((dbmlOfficeView)(ddlOffice.SelectedItem)).OfficeId;
                 if (objListdbmlOfficeView != null && objListdbmlOfficeView.Count > 0)
                 {
-                    dbmlOfficeView obj = new dbmlOfficeView();
                     // Looks the office up again in the loaded list to fill district and tehsil;
                     // when no match is found those fields keep their earlier values.
-                    obj = objListdbmlOfficeView.FirstOrDefault(a => a.OfficeId == SecurityInfoClient.OfficeId);
+                    dbmlOfficeView obj = objListdbmlOfficeView.FirstOrDefault(a => a.OfficeId == SecurityInfoClient.OfficeId);
                     if (obj != null)
                     {
                         SecurityInfoClient.DistrictId = obj.DistrictId;
