@@ -70,7 +70,7 @@ namespace Shell.Views
             this.btnLogin.Visibility = Visibility.Hidden;
 
             SecurityInfoClient.Webserver = AppConfig.Webserver;            
-            lblVersonNo.Content = "Version : " + AppConfig.AppVersion;
+            lblVersionNo.Content = "Version : " + AppConfig.AppVersion;
             txtLoginId.Focus();
         }
 
